@@ -1,7 +1,82 @@
 using System;
 using System.Runtime.InteropServices;
+using TSSupport.GuidsDefinitions;
 
 namespace torlelio.interop {
+    /// <summary>
+    /// The coclass interfaces carry the IID of their class's default interface and add no member.
+    /// Where the default interface is not declared here, no member of it is called, so it stays empty.
+    /// </summary>
+    [ComImport]
+    [Guid(GUIDS.ICASSettings_UUID)]
+    [TypeIdentifier]
+    public interface CCASSettings
+    {
+    }
+
+    [ComImport]
+    [Guid(GUIDS.IValueElement_UUID)]
+    [TypeIdentifier]
+    public interface CForcePriceIncrementElement : IValueElement
+    {
+    }
+
+    [ComImport]
+    [Guid(GUIDS.IInitialBalanceRangeSettings_UUID)]
+    [TypeIdentifier]
+    public interface CInitialBalanceRangeSettings : IInitialBalanceRangeSettings
+    {
+    }
+
+    [ComImport]
+    [Guid(GUIDS.ILettersSettings_UUID)]
+    [TypeIdentifier]
+    public interface CLettersSettings
+    {
+    }
+
+    [ComImport]
+    [Guid(GUIDS.IMarketProfileSettings_UUID)]
+    [TypeIdentifier]
+    public interface CMarketProfileSettings : IMarketProfileSettings
+    {
+    }
+
+    [ComImport]
+    [Guid(GUIDS.IMidpointSettings_UUID)]
+    [TypeIdentifier]
+    public interface CMidpointSettings : IMidpointSettings
+    {
+    }
+
+    [ComImport]
+    [Guid(GUIDS.IPOCSettings_UUID)]
+    [TypeIdentifier]
+    public interface CPOCSettings : IPOCSettings
+    {
+    }
+
+    [ComImport]
+    [Guid(GUIDS.IBoxSettings_UUID)]
+    [TypeIdentifier]
+    public interface CValueAreaBoxSettings
+    {
+    }
+
+    [ComImport]
+    [Guid(GUIDS.IValueAreaSettings_UUID)]
+    [TypeIdentifier]
+    public interface CValueAreaSettings : IValueAreaSettings
+    {
+    }
+
+    [ComImport]
+    [Guid(GUIDS.IVolumeProfileSettings_UUID)]
+    [TypeIdentifier]
+    public interface CVolumeProfileSettings : IVolumeProfileSettings
+    {
+    }
+
     /// <summary>
     /// This is an embedded interop type. The GUID alone identifies it for type equivalence, so it
     /// must match the native interface exactly.
@@ -238,6 +313,17 @@ namespace torlelio.interop {
             [param: In]
             set;
         }
+    }
+
+    /// <summary>
+    /// The common base of the settings elements. It adds no member, so the interfaces deriving
+    /// from it declare their own members from the first slot after IDispatch.
+    /// </summary>
+    [ComImport]
+    [Guid(GUIDS.IElement_UUID)]
+    [TypeIdentifier]
+    public interface IElement
+    {
     }
 
     [ComImport]
@@ -672,6 +758,36 @@ namespace torlelio.interop {
     }
 
     /// <summary>
+    /// Active and color repeat IColoredElement, then Marker follows. The price tools deriving from
+    /// this interface redeclare all three in this order.
+    /// </summary>
+    [ComImport]
+    [Guid(GUIDS.IPriceTool_UUID)]
+    [TypeIdentifier]
+    public interface IPriceTool : IColoredElement, IElement
+    {
+        new bool Active
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        new int color
+        {
+            get;
+            [param: In]
+            set;
+        }
+
+        IMarkerElement Marker
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+    }
+
+    /// <summary>
     /// An IUnknown-based layout: Push sits in the first slot after IUnknown, and PushEx in the
     /// second.
     /// </summary>
@@ -859,6 +975,19 @@ namespace torlelio.interop {
         {
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
+        }
+    }
+
+    [ComImport]
+    [Guid(GUIDS.IValueElement_UUID)]
+    [TypeIdentifier]
+    public interface IValueElement : IElement
+    {
+        bool Active
+        {
+            get;
+            [param: In]
+            set;
         }
     }
 

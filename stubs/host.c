@@ -139,6 +139,13 @@ static void apply(Obj *o)
     }
 }
 
+/* A repository applies its settings tree and counts its pushes. */
+static int push(Obj *repository)
+{
+    apply(repository->tree);
+    return ++repository->pushes;
+}
+
 static HRESULT get(Obj *o, int i, intptr_t out)
 {
     long long v = o->v[0][i];
@@ -153,7 +160,7 @@ static HRESULT get(Obj *o, int i, intptr_t out)
         *(uint16_t *)out = 8;
         *(BSTR *)(out + 8) = bstr_copy((BSTR)(intptr_t)v);
         break;
-    case 'P': apply(o->tree); *(int32_t *)out = ++o->pushes; break;
+    case 'P': *(int32_t *)out = push(o); break;
     }
     return S_OK;
 }
@@ -177,12 +184,10 @@ static HRESULT put(Obj *o, int i, intptr_t in)
 
 static HRESULT method(Obj *o, int i)
 {
-    if (o->cls->m[i].type == 'P') {
-        apply(o->tree);
-        o->pushes++;
-        return S_OK;
-    }
-    return o->v[0][i] ? S_OK : E_FAIL;
+    if (o->cls->m[i].type != 'P')
+        return o->v[0][i] ? S_OK : E_FAIL;
+    push(o);
+    return S_OK;
 }
 
 static HRESULT query_interface(Obj *o, const uint8_t *iid, void **out)

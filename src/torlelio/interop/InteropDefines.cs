@@ -5,7 +5,8 @@ using TSSupport.GuidsDefinitions;
 namespace torlelio.interop {
     /// <summary>
     /// The coclass interfaces carry the IID of their class's default interface and add no member.
-    /// Where the default interface is not declared here, no member of it is called, so it stays empty.
+    /// Where the default interface is not declared here, no member of it is called, so it stays
+    /// empty.
     /// </summary>
     [ComImport]
     [Guid(GUIDS.ICASSettings_UUID)]
@@ -17,14 +18,14 @@ namespace torlelio.interop {
     [ComImport]
     [Guid(GUIDS.IValueElement_UUID)]
     [TypeIdentifier]
-    public interface CForcePriceIncrementElement : IValueElement
+    public interface CForcePriceIncrementElement : IValueElement, IElement
     {
     }
 
     [ComImport]
     [Guid(GUIDS.IInitialBalanceRangeSettings_UUID)]
     [TypeIdentifier]
-    public interface CInitialBalanceRangeSettings : IInitialBalanceRangeSettings
+    public interface CInitialBalanceRangeSettings : IInitialBalanceRangeSettings, IStickElement, IColoredLineElement, ILineElement, IElement
     {
     }
 
@@ -45,14 +46,14 @@ namespace torlelio.interop {
     [ComImport]
     [Guid(GUIDS.IMidpointSettings_UUID)]
     [TypeIdentifier]
-    public interface CMidpointSettings : IMidpointSettings
+    public interface CMidpointSettings : IMidpointSettings, IPriceTool, IColoredElement, IElement
     {
     }
 
     [ComImport]
     [Guid(GUIDS.IPOCSettings_UUID)]
     [TypeIdentifier]
-    public interface CPOCSettings : IPOCSettings
+    public interface CPOCSettings : IPOCSettings, IPriceTool, IColoredElement, IElement
     {
     }
 
@@ -66,14 +67,14 @@ namespace torlelio.interop {
     [ComImport]
     [Guid(GUIDS.IValueAreaSettings_UUID)]
     [TypeIdentifier]
-    public interface CValueAreaSettings : IValueAreaSettings
+    public interface CValueAreaSettings : IValueAreaSettings, IColoredElement, IElement
     {
     }
 
     [ComImport]
     [Guid(GUIDS.IVolumeProfileSettings_UUID)]
     [TypeIdentifier]
-    public interface CVolumeProfileSettings : IVolumeProfileSettings
+    public interface CVolumeProfileSettings : IVolumeProfileSettings, IColoredElement, IElement
     {
     }
 

@@ -248,6 +248,14 @@ static Obj *create(const Class *c)
     return o;
 }
 
+/* An object holding the value the host gives it when it is made. */
+static Obj *create_holding(const Class *c, const char *name, long long value)
+{
+    Obj *o = create(c);
+    o->v[0][index_of(o, name)] = value;
+    return o;
+}
+
 /* The objects the host hands out. */
 Obj *host_settings(void) { return create(&tpo_settings); }
 
@@ -260,30 +268,22 @@ Obj *host_repository(Obj *tree)
 
 Obj *host_broker_settings(const char *systems)
 {
-    Obj *o = create(&broker_settings);
-    o->v[0][index_of(o, "GetSystemsList")] = (intptr_t)bstr_from(systems, strlen(systems), 0);
-    return o;
+    return create_holding(&broker_settings, "GetSystemsList", (intptr_t)bstr_from(systems, strlen(systems), 0));
 }
 
 Obj *host_broker_plugin(int has_properties)
 {
-    Obj *o = create(&broker_plugin);
-    o->v[0][0] = has_properties;
-    return o;
+    return create_holding(&broker_plugin, "IsPluginHaveProperties", has_properties);
 }
 
 Obj *host_auto_trading_plugin(int has_settings)
 {
-    Obj *o = create(&auto_trading_plugin);
-    o->v[0][0] = has_settings;
-    return o;
+    return create_holding(&auto_trading_plugin, "IsPluginHaveSettings", has_settings);
 }
 
 Obj *host_pref_online(int hide_show_on_startup_check)
 {
-    Obj *o = create(&pref_online);
-    o->v[0][2] = hide_show_on_startup_check;
-    return o;
+    return create_holding(&pref_online, "HideShowOnStartupCheck", hide_show_on_startup_check);
 }
 
 /* What an object holds under a dotted member path such as "IBR.IBRExtension3.DownExtension.Width",

@@ -238,7 +238,7 @@ namespace torlelio.interop {
     /// start after the IDispatch methods, and member order still fixes the vtable.
     /// </summary>
     [ComImport]
-    [Guid("84B49147-425E-4660-8B93-D04901E67B79")]
+    [Guid(GUIDS.IColoredElement_UUID)]
     [TypeIdentifier]
     public interface IColoredElement : IElement
     {
@@ -258,7 +258,7 @@ namespace torlelio.interop {
     }
 
     [ComImport]
-    [Guid("41DB29B1-951C-42F6-90A4-B657764872A3")]
+    [Guid(GUIDS.IColoredLineElement_UUID)]
     [TypeIdentifier]
     public interface IColoredLineElement : ILineElement, IElement
     {
@@ -290,7 +290,7 @@ namespace torlelio.interop {
     }
 
     [ComImport]
-    [Guid("D121D683-C794-45E8-8C33-485418B9F566")]
+    [Guid(GUIDS.IColoredValueElement_UUID)]
     [TypeIdentifier]
     public interface IColoredValueElement : IValueElement, IElement
     {
@@ -328,7 +328,7 @@ namespace torlelio.interop {
     }
 
     [ComImport]
-    [Guid("EF24AB03-7E44-4C57-826D-219197961F06")]
+    [Guid(GUIDS.IGroupColumnSettings_UUID)]
     [TypeIdentifier]
     public interface IGroupColumnSettings
     {
@@ -355,7 +355,7 @@ namespace torlelio.interop {
     }
 
     [ComImport]
-    [Guid("53E5444A-781E-4B4A-9C2D-132143D05927")]
+    [Guid(GUIDS.IIBRExtensionSettings_UUID)]
     [TypeIdentifier]
     public interface IIBRExtensionSettings : IElement
     {
@@ -391,7 +391,7 @@ namespace torlelio.interop {
     /// those come the IBRExtension slots, so that order must stay in step with IStickElement.
     /// </summary>
     [ComImport]
-    [Guid("E50EA934-9DDD-4017-9C04-583C91F87764")]
+    [Guid(GUIDS.IInitialBalanceRangeSettings_UUID)]
     [TypeIdentifier]
     public interface IInitialBalanceRangeSettings : IStickElement, IColoredLineElement, ILineElement, IElement
     {
@@ -467,7 +467,7 @@ namespace torlelio.interop {
     }
 
     [ComImport]
-    [Guid("A4E1CAC4-F803-4779-8321-4C800A511829")]
+    [Guid(GUIDS.ILineElement_UUID)]
     [TypeIdentifier]
     public interface ILineElement : IElement
     {
@@ -480,7 +480,7 @@ namespace torlelio.interop {
     }
 
     [ComImport]
-    [Guid("287D038A-5F9E-4746-A2C9-DAB4B0E43870")]
+    [Guid(GUIDS.IMarkerElement_UUID)]
     [TypeIdentifier]
     public interface IMarkerElement : IColoredElement, IElement
     {
@@ -518,7 +518,7 @@ namespace torlelio.interop {
     /// the returned interface.
     /// </summary>
     [ComImport]
-    [Guid("8C2C6EBD-31CB-4C11-8BBE-528A0BE005BF")]
+    [Guid(GUIDS.IMarketProfileSettings_UUID)]
     [TypeIdentifier]
     public interface IMarketProfileSettings
     {
@@ -633,7 +633,7 @@ namespace torlelio.interop {
     /// follow after those.
     /// </summary>
     [ComImport]
-    [Guid("F10614C6-A876-4852-993C-C459CA4B2A9B")]
+    [Guid(GUIDS.IMidpointSettings_UUID)]
     [TypeIdentifier]
     public interface IMidpointSettings : IPriceTool, IColoredElement, IElement
     {
@@ -680,7 +680,7 @@ namespace torlelio.interop {
     /// instead of Extension, so the two interfaces cannot be used in place of each other.
     /// </summary>
     [ComImport]
-    [Guid("42DD6B73-D926-4E48-8F79-D4107934BB45")]
+    [Guid(GUIDS.IOpenCloseSettings_UUID)]
     [TypeIdentifier]
     public interface IOpenCloseSettings : IPriceTool, IColoredElement, IElement
     {
@@ -720,7 +720,7 @@ namespace torlelio.interop {
     }
 
     [ComImport]
-    [Guid("70500A1F-FCF0-41BF-B6EC-74C55BB581BB")]
+    [Guid(GUIDS.IPOCSettings_UUID)]
     [TypeIdentifier]
     public interface IPOCSettings : IPriceTool, IColoredElement, IElement
     {
@@ -794,7 +794,7 @@ namespace torlelio.interop {
     /// </summary>
     [ComImport]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    [Guid("A5DDBAD0-2B69-48BF-B45B-96CD038E858C")]
+    [Guid(GUIDS.ISettingsRepository_UUID)]
     [TypeIdentifier]
     public interface ISettingsRepository
     {
@@ -811,7 +811,7 @@ namespace torlelio.interop {
     /// IInitialBalanceRangeSettings depends on this exact sequence.
     /// </summary>
     [ComImport]
-    [Guid("E61B36B5-9A30-449A-8AE6-E5A0602D7556")]
+    [Guid(GUIDS.IStickElement_UUID)]
     [TypeIdentifier]
     public interface IStickElement : IColoredLineElement, ILineElement, IElement
     {
@@ -855,7 +855,7 @@ namespace torlelio.interop {
     /// still passes them as interface pointers, as the MarshalAs attributes state.
     /// </summary>
     [ComImport]
-    [Guid("4FB63B8A-29C7-43F9-8E59-2092391D1906")]
+    [Guid(GUIDS.ITPOAdvancedSettings_UUID)]
     [TypeIdentifier]
     public interface ITPOAdvancedSettings
     {
@@ -940,7 +940,7 @@ namespace torlelio.interop {
     }
 
     [ComImport]
-    [Guid("32A67B4E-104C-41E9-A52A-DC5129BF203A")]
+    [Guid(GUIDS.IValueAreaSettings_UUID)]
     [TypeIdentifier]
     public interface IValueAreaSettings : IColoredElement, IElement
     {
@@ -993,7 +993,7 @@ namespace torlelio.interop {
     }
 
     [ComImport]
-    [Guid("D6B8589A-2C30-4D93-9EF5-DC165F84CBB2")]
+    [Guid(GUIDS.IVolumeProfileSettings_UUID)]
     [TypeIdentifier]
     public interface IVolumeProfileSettings : IColoredElement, IElement
     {
@@ -1071,7 +1071,7 @@ namespace torlelio.interop {
     }
 
     [ComImport]
-    [Guid("61DA6DBF-A3E9-4B43-BA25-FCBDA43EFDD7")]
+    [Guid(GUIDS.IMCPrefOnline_UUID)]
     [TypeIdentifier]
     public interface IMCPrefOnline
     {
@@ -1105,7 +1105,7 @@ namespace torlelio.interop {
     /// callers index it by position.
     /// </summary>
     [ComImport]
-    [Guid("C83312C5-1C08-436B-A318-C828A7FABCA4")]
+    [Guid(GUIDS.IWPFControlHostDlg_UUID)]
     [TypeIdentifier]
     public interface IWPFControlHostDlg
     {
@@ -1138,7 +1138,7 @@ namespace torlelio.interop {
     /// GUID. It cannot be cast to that one.
     /// </summary>
     [ComImport]
-    [Guid("F3436DC7-AAAA-486F-99AB-484B3AE97117")]
+    [Guid(GUIDS.IWPFDlg_UUID)]
     [TypeIdentifier]
     public interface IWPFDlg
     {
